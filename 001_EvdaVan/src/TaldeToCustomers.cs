@@ -9,7 +9,7 @@ namespace EvdaVan
     /// form fields, then returns the service's status fields on the reply object rather than
     /// throwing on a service failure.
     /// </summary>
-    public class TaldeToCustomers
+    public class SlimCDCustomers
     {
         //==================================================
         // members
@@ -24,7 +24,7 @@ namespace EvdaVan
         //==================================================
         // constructor
         //==================================================
-        public TaldeToCustomers(string customerurl = "", string username = "", string password = "", string clientid = "")
+        public SlimCDCustomers(string customerurl = "", string username = "", string password = "", string clientid = "")
         {
             // A null, empty or whitespace-only URL falls back to DefaultCustomerURL, so
             // CustomerURL is never left blank by this constructor.

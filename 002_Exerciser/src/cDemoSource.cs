@@ -165,7 +165,7 @@ namespace Exerciser
                 SourceInfo.Comment("// Load Parameter(s) into the Request Object\r\n") +
                 SourceInfo.Add("request.username = tbxUserName.Text;") +
                 SourceInfo.crlf +
-                SourceInfo.Add(amethod == AuthorizationMethod.Via_UserName_Password ? 
+                SourceInfo.Add(amethod == AuthorizationMethod.UsernameAndPassword ? 
                     "request.password = tbxPassword.Text;\r\n" : "") +
                 SourceInfo.crlf +
                 SourceInfo.Comment("// Call the SlimCD Gateway\r\n") +
@@ -317,7 +317,7 @@ namespace Exerciser
                SourceInfo.Comment("// Load Parameter(s) into the Request Object\r\n") +
                SourceInfo.Add("request.username = tbxUserName.Text;") +
                SourceInfo.crlf +
-               SourceInfo.Add(amethod == AuthorizationMethod.Via_UserName_Password ?
+               SourceInfo.Add(amethod == AuthorizationMethod.UsernameAndPassword ?
                     "request.password = tbxPassword.Text;\r\n" : "") +
                SourceInfo.Add("request.clientid = ") +
                SourceInfo.Cyan("cUtility") +
@@ -568,7 +568,7 @@ namespace Exerciser
                 SourceInfo.Comment("// Load Parameter(s) into the Request Object\r\n") +
                 SourceInfo.Add("request.username = tbxUserName.Text;") +
                 SourceInfo.crlf +
-                SourceInfo.Add(amethod == AuthorizationMethod.Via_UserName_Password ? 
+                SourceInfo.Add(amethod == AuthorizationMethod.UsernameAndPassword ? 
                     "request.password = tbxPassword.Text;\r\n" : "") +
                 SourceInfo.crlf +
                 SourceInfo.Comment("// Call the SlimCD Gateway\r\n") +
