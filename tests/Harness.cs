@@ -35,6 +35,15 @@ namespace Tests
             Find<Control>(form, name).Text = text;
         }
 
+        /// <summary>
+        /// Types each text into the control named before it.
+        /// </summary>
+        public static void Fill(Form form, params string[] namesAndTexts)
+        {
+            for (int i = 0; i < namesAndTexts.Length; i += 2)
+                Set(form, namesAndTexts[i], namesAndTexts[i + 1]);
+        }
+
         public static void Click(Form form, string handler)
         {
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
@@ -53,6 +62,16 @@ namespace Tests
             Set(form, "txtCustomerURL", url);
             Set(form, "txtUsername", "demo");
             Set(form, "txtPassword", password);
+            return form;
+        }
+
+        /// <summary>
+        /// The main window after its Login handler ran, so that the first site is selected.
+        /// </summary>
+        public static Exerciser.Form1 LoggedIn()
+        {
+            Exerciser.Form1 form = MainWindow(StartGateway());
+            Click(form, "btnLogin_Click");
             return form;
         }
     }

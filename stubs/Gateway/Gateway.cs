@@ -104,6 +104,14 @@ namespace Gateway
                     if (error == null)
                         datablock = "<Sites>" + List(sites, "Site") + "</Sites>";
                     return error;
+                case "customers.asmx/AddCustomer":
+                case "customers.asmx/UpdateCustomer":
+                case "customers.asmx/DeleteCustomer":
+                case "customers.asmx/SearchCustomers":
+                case "customers.asmx/AddPaySource":
+                case "customers.asmx/UpdatePaySource":
+                case "customers.asmx/DeletePaySource":
+                    return VaultCall(call.Substring("customers.asmx/".Length), form, ref datablock);
                 default:
                     return call + " is not served yet by the gateway stand-in";
             }
