@@ -660,10 +660,192 @@ namespace Exerciser
             bool withcomments,
             bool withcolor)
         {
-            // Returns an empty string. Passing it to LoadRTB leaves the box empty, because the box
-            // is cleared and only an empty run is appended. The other methods below that return an
-            // empty string behave the same way.
-            return "";
+            TextEnhancer SourceInfo = new TextEnhancer();
+
+            SourceInfo.Include_Colors = withcolor;
+            SourceInfo.Include_Comments = withcomments;
+
+            // Shows what the dialog's Execute button does: the request loaded from the input boxes,
+            // the call, and the reply shown in the results grid.
+            string Result =
+                " \r\n" +
+                SourceInfo.Comment("// Create the Transact Object\r\n") +
+                SourceInfo.Cyan("Transact") +
+                SourceInfo.Add(" transact = ") +
+                SourceInfo.Blue("new ") +
+                SourceInfo.Cyan("Transact") +
+                SourceInfo.Add("();") +
+                SourceInfo.crlf +
+                SourceInfo.Add("transact.transURL = TransURL;") +
+                SourceInfo.crlf +
+                SourceInfo.Add("transact.statsURL = StatsURL;") +
+                SourceInfo.crlf +
+                SourceInfo.crlf +
+                SourceInfo.Comment("// Create the Request and Reply Objects\r\n") +
+                SourceInfo.Cyan("Transact.ProcessTransactionRequest ") +
+                SourceInfo.Add("request = ") +
+                SourceInfo.Blue("new ") +
+                SourceInfo.Cyan("Transact.ProcessTransactionRequest") +
+                SourceInfo.Add("();") +
+                SourceInfo.crlf +
+                SourceInfo.Cyan("Transact.ProcessTransactionReply ") +
+                SourceInfo.Add("reply = ") +
+                SourceInfo.Blue("new ") +
+                SourceInfo.Cyan("Transact.ProcessTransactionReply") +
+                SourceInfo.Add("();") +
+                SourceInfo.crlf +
+                SourceInfo.crlf +
+                SourceInfo.Comment("// Load Parameter(s) into the Request Object\r\n") +
+                SourceInfo.Add("request.username = tbxUsername.Text;") +
+                SourceInfo.crlf +
+                SourceInfo.Add(amethod == AuthorizationMethod.UsernameAndPassword ?
+                    "request.password = tbxPassword.Text;\r\n" : "") +
+                Statements(SourceInfo,
+                    "request.address = tbxAddress.Text;",
+                    "request.lastname = tbxLastName.Text;",
+                    "request.firstname = tbxFirstName.Text;",
+                    "request.encryption_key = tbxEncryptionKey.Text;",
+                    "request.encryption_type = tbxEncryptionType.Text;",
+                    "request.encryption_device = tbxEncryptionDevice.Text;",
+                    "request.contactlessreader = tbxContactlessReader.Text;",
+                    "request.readerpresent = tbxReaderPresent.Text;",
+                    "request.kiosk = tbxKiosk.Text;",
+                    "request.version = tbxVersion.Text;",
+                    "request.product = tbxProduct.Text;",
+                    "request.key = tbxKey.Text;",
+                    "request.priceid = cUtility.safe_str_to_int(tbxPriceID.Text, 0);",
+                    "request.siteid = cUtility.safe_str_to_int(tbxSiteID.Text, 0);",
+                    "request.clientid = cUtility.safe_str_to_int(tbxClientID.Text, 0);",
+                    "request.installmentseqno = tbxInstallmentSeqNo.Text;",
+                    "request.installmentcount = tbxInstallmentCount.Text;",
+                    "request.recurring = tbxRecurring.Text;",
+                    "request.extra_credit = tbxExtraCredit.Text;",
+                    "request.blind_credit = tbxBlindCredit.Text;",
+                    "request.allow_duplicates = tbxAllowDuplicates.Text;",
+                    "request.allow_partial = tbxAllowPartial.Text;",
+                    "request.gratuity = tbxGratuity.Text;",
+                    "request.cashback = tbxCashBack.Text;",
+                    "request.authcode = tbxAuthCode.Text;",
+                    "request.salestax = tbxSalesTax.Text;",
+                    "request.po = tbxPO.Text;",
+                    "request.clienttransref = tbxClientTransRef.Text;",
+                    "request.amount = tbxAmount.Text;",
+                    "request.transtype = tbxTransType.Text;",
+                    "request.achcode = tbxACHCode.Text;",
+                    "request.statecode = tbxStateCode.Text;",
+                    "request.serialno = tbxSerialNo.Text;",
+                    "request.fullmicr = tbxFullMICR.Text;",
+                    "request.checkno = tbxCheckNo.Text;",
+                    "request.accountno = tbxAccountNo.Text;",
+                    "request.routeno = tbxRouteNumber.Text;",
+                    "request.checktype = tbxCheckType.Text;",
+                    "request.accttype = tbxAcctType.Text;",
+                    "request.micrreader = tbxMICRReader.Text;",
+                    "request.checks = tbxChecks.Text;",
+                    "request.ksn = tbxKSN.Text;",
+                    "request.pinblock = tbxPinBlock.Text;",
+                    "request.pinblockdata = tbxPinBlockData.Text;",
+                    "request.cvv2 = tbxCVV2.Text;",
+                    "request.expyear = tbxExpYear.Text;",
+                    "request.expmonth = tbxExpMonth.Text;",
+                    "request.cardnumber = tbxCardNumber.Text;",
+                    "request.trackdata = tbxTrackData.Text;",
+                    "request.corporatecard = tbxCorporateCard.Text;",
+                    "request.cardtype = tbxCardType.Text;",
+                    "request.temporary_token = tbxTemporaryToken.Text;",
+                    "request.processor_token = tbxProcessorToken.Text;",
+                    "request.usepooled = tbxUsePooled.Text;",
+                    "request.gateid = cUtility.safe_str_to_int(tbxGateId.Text, 0);",
+                    "request.ssn = tbxSSN.Text;",
+                    "request.driverlic = tbxDriversLic.Text;",
+                    "request.birthdate = tbxBirthDate.Text;",
+                    "request.email = tbxEmail.Text;",
+                    "request.phone = tbxPhone.Text;",
+                    "request.country = tbxCountry.Text;",
+                    "request.zip = tbxZip.Text;",
+                    "request.state = tbxState.Text;",
+                    "request.city = tbxCity.Text;",
+                    "request.cc_email = tbxCCEmail.Text;",
+                    "request.send_sms = tbxSendSMS.Text;",
+                    "request.send_cc = tbxSendCC.Text;",
+                    "request.send_email = tbxSendEmail.Text;",
+                    "request.contactless = tbxContactless.Text;",
+                    "request.cardpresent = tbxCardPresent.Text;",
+                    "request.clerkname = tbxClerkName.Text;",
+                    "request.clientip = tbxClientIP.Text;",
+                    "request.debtindicator = tbxDebtIndicator.Text;",
+                    "request.billpayment = tbxBillPayment.Text;") +
+                SourceInfo.crlf +
+                SourceInfo.Comment("// Call the Gateway\r\n") +
+                SourceInfo.Add("reply = transact.ProcessTransaction(request, 60);") +
+                SourceInfo.crlf +
+                SourceInfo.crlf +
+                SourceInfo.Comment("// Determine whether communication with the gateway worked.\r\n") +
+                SourceInfo.Blue("if ") +
+                SourceInfo.Add("(reply.response.ToUpper() == ") +
+                SourceInfo.Red("\"SUCCESS\"") +
+                SourceInfo.Add(")") +
+                SourceInfo.crlf +
+                SourceInfo.Add("{") +
+                SourceInfo.crlf +
+                SourceInfo.Comment("   // Successful Communication.  Reply Object now contains usable information.\r\n") +
+                DisplayResults(SourceInfo, "   ", "\"reply.{0}\"", "reply.{0}",
+                    "response",
+                    "responsecode",
+                    "description",
+                    "responseurl",
+                    "authcode",
+                    "approved",
+                    "cvv2reply",
+                    "avsreply",
+                    "gateid",
+                    "bankid",
+                    "corporatecardindicator",
+                    "invoiceno",
+                    "firstname",
+                    "lastname",
+                    "cardtype",
+                    "last4",
+                    "expmonth",
+                    "expyear",
+                    "processor_token",
+                    "approvedhsaamt",
+                    "approvedamt",
+                    "bal",
+                    "returncheckservicecharge") +
+                SourceInfo.Add("}") +
+                SourceInfo.crlf +
+                SourceInfo.Blue("else") +
+                SourceInfo.crlf +
+                SourceInfo.Add("{") +
+                SourceInfo.crlf +
+                SourceInfo.Comment("   // Communication Failed.  Reply Object now contains a description of the error.\r\n") +
+                DisplayResults(SourceInfo, "   ", "\"reply.{0}\"", "reply.{0}", "response", "responsecode", "description", "responseurl") +
+                SourceInfo.Add("}") +
+                SourceInfo.crlf;
+
+            return Result;
+        }
+        //**********************************************************
+        // One plain line of sample code per statement.
+        private static string Statements(TextEnhancer SourceInfo, params string[] statements)
+        {
+            string Result = "";
+            foreach (string statement in statements)
+                Result += SourceInfo.Add(statement) + SourceInfo.crlf;
+            return Result;
+        }
+        //**********************************************************
+        // One display_result line per member; label and value are formats of the member's name.
+        private static string DisplayResults(TextEnhancer SourceInfo, string indent, string label, string value, params string[] members)
+        {
+            string Result = "";
+            foreach (string member in members)
+                Result += SourceInfo.Add(indent + "display_result(") +
+                    SourceInfo.Red(string.Format(label, member)) +
+                    SourceInfo.Add(", " + string.Format(value, member) + ");") +
+                    SourceInfo.crlf;
+            return Result;
         }
         //**********************************************************
         public static string CloseBatch(
@@ -759,7 +941,151 @@ namespace Exerciser
             bool withcomments,
             bool withcolor)
         {
-            return "";
+            TextEnhancer SourceInfo = new TextEnhancer();
+
+            SourceInfo.Include_Colors = withcolor;
+            SourceInfo.Include_Comments = withcomments;
+
+            // Shows what the dialog's Execute button does: the request loaded from the input boxes,
+            // the call, and the reply shown in the results grid.
+            string Result =
+                " \r\n" +
+                SourceInfo.Comment("// Create the Reports Object\r\n") +
+                SourceInfo.Cyan("Reports") +
+                SourceInfo.Add(" reports = ") +
+                SourceInfo.Blue("new ") +
+                SourceInfo.Cyan("Reports") +
+                SourceInfo.Add("();") +
+                SourceInfo.crlf +
+                SourceInfo.Add("reports.transURL = TransURL;") +
+                SourceInfo.crlf +
+                SourceInfo.Add("reports.statsURL = StatsURL;") +
+                SourceInfo.crlf +
+                SourceInfo.crlf +
+                SourceInfo.Comment("// Create the Request and Reply Objects\r\n") +
+                SourceInfo.Cyan("Reports.SearchTransactionsRequest ") +
+                SourceInfo.Add("request = ") +
+                SourceInfo.Blue("new ") +
+                SourceInfo.Cyan("Reports.SearchTransactionsRequest") +
+                SourceInfo.Add("();") +
+                SourceInfo.crlf +
+                SourceInfo.Cyan("Reports.SearchTransactionsReply ") +
+                SourceInfo.Add("reply = ") +
+                SourceInfo.Blue("new ") +
+                SourceInfo.Cyan("Reports.SearchTransactionsReply") +
+                SourceInfo.Add("();") +
+                SourceInfo.crlf +
+                SourceInfo.crlf +
+                SourceInfo.Comment("// Load Parameter(s) into the Request Object\r\n") +
+                SourceInfo.Add("request.username = tbxUsername.Text;") +
+                SourceInfo.crlf +
+                SourceInfo.Add(amethod == AuthorizationMethod.UsernameAndPassword ?
+                    "request.password = tbxPassword.Text;\r\n" : "") +
+                Statements(SourceInfo,
+                    "request.recordcountonly = cUtility.safe_str_to_bool(tbxRecordCountOnly.Text, false);",
+                    "request.startdate = tbxStartDate.Text;",
+                    "request.enddate = tbxEndDate.Text;",
+                    "request.clientid = cUtility.safe_str_to_int(tbxClientID.Text, 0);",
+                    "request.siteid = cUtility.safe_str_to_int(tbxSiteID.Text, 0);",
+                    "request.firstname = tbxFirstName.Text;",
+                    "request.lastname = tbxLastName.Text;",
+                    "request.city = tbxCity.Text;",
+                    "request.state = tbxState.Text;",
+                    "request.zip = tbxZip.Text;",
+                    "request.email = tbxEMail.Text;",
+                    "request.amount = tbxAmount.Text;",
+                    "request.clienttransref = tbxClientTransRef.Text;",
+                    "request.transtype = tbxTransType.Text;",
+                    "request.cardnumber = tbxCardNumber.Text;",
+                    "request.cardid = tbxCardID.Text;",
+                    "request.cardpart = tbxCardPart.Text;",
+                    "request.clerkname = tbxClerkName.Text;",
+                    "request.gateid = cUtility.safe_str_to_int(tbxGateID.Text, 0);",
+                    "request.reverseorder = tbxReverseOrder.Text;",
+                    "request.maxrecords = cUtility.safe_str_to_int(tbxMaxRecords.Text, 0);") +
+                SourceInfo.crlf +
+                SourceInfo.Comment("// Call the Gateway\r\n") +
+                SourceInfo.Add("reply = reports.SearchTransactions(request, 60);") +
+                SourceInfo.crlf +
+                SourceInfo.crlf +
+                SourceInfo.Comment("// Determine whether communication with the gateway worked.\r\n") +
+                SourceInfo.Blue("if ") +
+                SourceInfo.Add("(reply.response.ToUpper() == ") +
+                SourceInfo.Red("\"SUCCESS\"") +
+                SourceInfo.Add(")") +
+                SourceInfo.crlf +
+                SourceInfo.Add("{") +
+                SourceInfo.crlf +
+                SourceInfo.Comment("   // Successful Communication.  Reply Object now contains usable information.\r\n") +
+                DisplayResults(SourceInfo, "   ", "\"reply.{0}\"", "reply.{0}", "response", "responsecode", "description", "responseurl") +
+                SourceInfo.Add("   lblRecordCountValue.Text = reply.recordcount;") +
+                SourceInfo.crlf +
+                SourceInfo.Blue("   for ") +
+                SourceInfo.Add("(") +
+                SourceInfo.Blue("int ") +
+                SourceInfo.Add("i = 0; i < reply.transactions.Count; i++)") +
+                SourceInfo.crlf +
+                SourceInfo.Add("   {") +
+                SourceInfo.crlf +
+                DisplayResults(SourceInfo, "      ", "\"reply.transactions[\" + i.ToString() + \"].{0}\"", "reply.transactions[i].{0}.ToString()",
+                    "gateid") +
+                DisplayResults(SourceInfo, "      ", "\"reply.transactions[\" + i.ToString() + \"].{0}\"", "reply.transactions[i].{0}",
+                    "transactiondate",
+                    "transtype",
+                    "processor") +
+                DisplayResults(SourceInfo, "      ", "\"reply.transactions[\" + i.ToString() + \"].{0}\"", "reply.transactions[i].{0}.ToString()",
+                    "siteid") +
+                DisplayResults(SourceInfo, "      ", "\"reply.transactions[\" + i.ToString() + \"].{0}\"", "reply.transactions[i].{0}",
+                    "approved",
+                    "cardtype",
+                    "cardpresent",
+                    "proc_code",
+                    "cardid",
+                    "cardnumber",
+                    "amount",
+                    "authcode",
+                    "cvv2reply",
+                    "avsreply",
+                    "trackindicator",
+                    "checkid",
+                    "checkno",
+                    "routeno",
+                    "accountnumber",
+                    "voided",
+                    "requestingip",
+                    "remoteip",
+                    "proc_response",
+                    "firstname",
+                    "lastname",
+                    "address",
+                    "city",
+                    "state",
+                    "zip",
+                    "country",
+                    "phone",
+                    "email",
+                    "clerkname",
+                    "po",
+                    "salestax",
+                    "salestaxtype",
+                    "tip",
+                    "clienttransref",
+                    "giftbalance",
+                    "cashback") +
+                SourceInfo.Add("   }") +
+                SourceInfo.crlf +
+                SourceInfo.Add("}") +
+                SourceInfo.crlf +
+                SourceInfo.Blue("else") +
+                SourceInfo.crlf +
+                SourceInfo.Add("{") +
+                SourceInfo.crlf +
+                SourceInfo.Comment("   // Communication Failed.  Reply Object now contains a description of the error.\r\n") +
+                DisplayResults(SourceInfo, "   ", "\"reply.{0}\"", "reply.{0}", "response", "responsecode", "description", "responseurl") +
+                SourceInfo.Add("}") +
+                SourceInfo.crlf;
+
+            return Result;
         }
         //**********************************************************
         public static string DownloadCheck(

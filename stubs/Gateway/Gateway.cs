@@ -76,12 +76,13 @@ namespace Gateway
             string call = path.Length < 2 ? context.Request.RawUrl : path[path.Length - 2] + "/" + path[path.Length - 1];
 
             string datablock = "";
+            string description = "OK";
             string error;
             lock (this)
-                error = Call(call, form, ref datablock);
+                error = Call(call, form, ref datablock, ref description);
 
             string reply = "<reply>" + Tag("response", error == null ? "Success" : "Error") +
-                Tag("responsecode", error == null ? "0" : "1") + Tag("description", error ?? "OK") +
+                Tag("responsecode", error == null ? "0" : "1") + Tag("description", error ?? description) +
                 Tag("responseurl", context.Request.Url.ToString()) + "<datablock>" + datablock + "</datablock></reply>";
             byte[] bytes = Encoding.UTF8.GetBytes(reply);
             context.Response.ContentType = "text/xml; charset=utf-8";
@@ -93,7 +94,7 @@ namespace Gateway
         /// <summary>
         /// Runs one call; returns null on success, else the reason for refusing it.
         /// </summary>
-        private string Call(string call, Dictionary<string, string> form, ref string datablock)
+        private string Call(string call, Dictionary<string, string> form, ref string datablock, ref string description)
         {
             switch (call)
             {
@@ -112,6 +113,10 @@ namespace Gateway
                 case "customers.asmx/UpdatePaySource":
                 case "customers.asmx/DeletePaySource":
                     return VaultCall(call.Substring("customers.asmx/".Length), form, ref datablock);
+                case "transact.asmx/ProcessTransaction":
+                    return ProcessTransaction(form, ref datablock, ref description);
+                case "reports.asmx/SearchTransactions":
+                    return SearchTransactions(form, ref datablock);
                 default:
                     return call + " is not served yet by the gateway stand-in";
             }
