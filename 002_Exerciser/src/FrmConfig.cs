@@ -249,8 +249,10 @@ namespace Exerciser
                 (current.Config.Transact.ProcessTransaction.key != GetGridValue("Transact.ProcessTransaction.key")) ||
                 (current.Config.Transact.ProcessTransaction.product != GetGridValue("Transact.ProcessTransaction.product")) ||
                 (current.Config.Transact.ProcessTransaction.version != GetGridValue("Transact.ProcessTransaction.version")) ||
+                (current.Config.Transact.ProcessTransaction.postype != GetGridValue("Transact.ProcessTransaction.postype")) ||
                 (current.Config.Transact.ProcessTransaction.kiosk != GetGridValue("Transact.ProcessTransaction.kiosk")) ||
                 (current.Config.Transact.ProcessTransaction.readerpresent != GetGridValue("Transact.ProcessTransaction.readerpresent")) ||
+                (current.Config.Transact.ProcessTransaction.pinpadpresent != GetGridValue("Transact.ProcessTransaction.pinpadpresent")) ||
                 (current.Config.Transact.ProcessTransaction.contactlessreader != GetGridValue("Transact.ProcessTransaction.contactlessreader")) ||
                 (current.Config.Transact.ProcessTransaction.encryption_device != GetGridValue("Transact.ProcessTransaction.encryption_device")) ||
                 (current.Config.Transact.ProcessTransaction.encryption_type != GetGridValue("Transact.ProcessTransaction.encryption_type")) ||
@@ -538,8 +540,10 @@ namespace Exerciser
             current.Config.Transact.ProcessTransaction.key = GetGridValue("Transact.ProcessTransaction.key");
             current.Config.Transact.ProcessTransaction.product = GetGridValue("Transact.ProcessTransaction.product");
             current.Config.Transact.ProcessTransaction.version = GetGridValue("Transact.ProcessTransaction.version");
+            current.Config.Transact.ProcessTransaction.postype = GetGridValue("Transact.ProcessTransaction.postype");
             current.Config.Transact.ProcessTransaction.kiosk = GetGridValue("Transact.ProcessTransaction.kiosk");
             current.Config.Transact.ProcessTransaction.readerpresent = GetGridValue("Transact.ProcessTransaction.readerpresent");
+            current.Config.Transact.ProcessTransaction.pinpadpresent = GetGridValue("Transact.ProcessTransaction.pinpadpresent");
             current.Config.Transact.ProcessTransaction.contactlessreader = GetGridValue("Transact.ProcessTransaction.contactlessreader");
             current.Config.Transact.ProcessTransaction.encryption_device = GetGridValue("Transact.ProcessTransaction.encryption_device");
             current.Config.Transact.ProcessTransaction.encryption_type = GetGridValue("Transact.ProcessTransaction.encryption_type");
@@ -817,6 +821,7 @@ namespace Exerciser
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            SaveChanges();
         }
 
         /// <summary>
