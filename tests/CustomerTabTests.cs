@@ -40,9 +40,15 @@ namespace Tests
             return reply;
         }
 
-        private static int Count(string text, string part)
+        /// <summary>
+        /// Three customers, two of whom the search tab's company criterion matches.
+        /// </summary>
+        private static void AddTwoOfThreeMatching(Form form)
         {
-            return (text.Length - text.Replace(part, "").Length) / part.Length;
+            Add(form, "C1", "Acme North");
+            Add(form, "C2", "Acme South");
+            Add(form, "C3", "Zenith");
+            Harness.Fill(form, "txt_SearchCustomer_Company", "acme");
         }
 
         [Fact]
@@ -103,10 +109,7 @@ namespace Tests
         {
             using (Form form = Harness.LoggedIn())
             {
-                Add(form, "C1", "Acme North");
-                Add(form, "C2", "Acme South");
-                Add(form, "C3", "Zenith");
-                Harness.Fill(form, "txt_SearchCustomer_Company", "acme");
+                AddTwoOfThreeMatching(form);
                 Harness.Click(form, "btn_SearchCustomer_Execute2_Click");
 
                 Assert.Equal("Success", Response(form));
@@ -119,16 +122,13 @@ namespace Tests
         {
             using (Form form = Harness.LoggedIn())
             {
-                Add(form, "C1", "Acme North");
-                Add(form, "C2", "Acme South");
-                Add(form, "C3", "Zenith");
-                Harness.Fill(form, "txt_SearchCustomer_Company", "acme");
+                AddTwoOfThreeMatching(form);
                 Harness.Click(form, "btn_SearchCustomer_Execute3_Click");
 
                 SearchCustomerCountReply count = new SearchCustomerCountReply();
                 count.FromXML(Received(form));
                 Assert.Equal(2, count.RecordCount);
-                Assert.Equal(0, Count(Received(form), "<Customer>"));
+                Assert.DoesNotContain("<Customer>", Received(form));
             }
         }
 
