@@ -72,7 +72,7 @@ namespace Gateway
 
         private string SearchTransactions(Dictionary<string, string> form, ref string datablock)
         {
-            string error = Missing(form, "username", "password") ?? SignIn(form, "username", "password");
+            string error = SignIn(form, "username", "password");
             if (error != null)
                 return error;
 
