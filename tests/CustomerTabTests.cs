@@ -191,6 +191,9 @@ namespace Tests
                 Add(form, "C501");
                 Assert.Equal("Error", Response(form));
                 Assert.Contains("password", Description(form));
+
+                cHttpPostReply reply = cUtilities.HttpPost(Harness.Find<TextBox>(form, "txtCustomerURL").Text + "/wswebservices/login.asmx/GetUserSettings", "username=Ren\u00e9e&password=x", 0);
+                Assert.Equal("Invalid user name or password", reply.description);
             }
         }
     }

@@ -35,11 +35,12 @@ namespace EvdaVan
                 // Converts seconds to milliseconds, so 30 becomes 30000.
                 webRequest.Timeout = 1000 * timeout; // time in milliseconds
                 webRequest.ContentType = "application/x-www-form-urlencoded";
-                webRequest.ContentLength = postData.Length;
+                webRequest.ContentLength = System.Text.Encoding.UTF8.GetByteCount(postData);
                 byte[] bytes = System.Text.Encoding.UTF8.GetBytes(postData);
-                Stream requestStream = webRequest.GetRequestStream();
-                requestStream.Write(bytes, 0, bytes.Length);
-                requestStream.Close();
+                using (Stream requestStream = webRequest.GetRequestStream())
+                {
+                    requestStream.Write(bytes, 0, bytes.Length);
+                }
 
                 // HttpWebRequest throws WebException for most non-success statuses, so error
                 // bodies are usually handled in the catch below.
@@ -108,17 +109,18 @@ namespace EvdaVan
                 webRequest.Method = "POST";
                 webRequest.Timeout = 1000 * timeout; // time in milliseconds
                 webRequest.ContentType = "application/x-www-form-urlencoded";
-                webRequest.ContentLength = postData.Length;
+                webRequest.ContentLength = System.Text.Encoding.UTF8.GetByteCount(postData);
                 byte[] bytes = System.Text.Encoding.UTF8.GetBytes(postData);
-                Stream requestStream = webRequest.GetRequestStream();
-                requestStream.Write(bytes, 0, bytes.Length);
-                requestStream.Close();
+                using (Stream requestStream = webRequest.GetRequestStream())
+                {
+                    requestStream.Write(bytes, 0, bytes.Length);
+                }
 
                 using (HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse())
                 {
                     Stream responseStream = webResponse.GetResponseStream();
-                    // A read failure still leaves a status to report, so the body becomes a fixed
-                    // marker instead of throwing.
+                    // A read failure is reported as an error, with a fixed marker as the body,
+                    // instead of throwing.
                     try
                     {
                         using (StreamReader rdr = new StreamReader(responseStream))
@@ -129,6 +131,7 @@ namespace EvdaVan
                     catch
                     {
                         reply.recvdata = "No Data Received";
+                        return FakeReplyText(reply, "Error", 2, reply.recvdata, url);
                     }
 
                     // The status is checked only after the body is read, so recvdata holds the
@@ -509,7 +512,7 @@ namespace EvdaVan
             }
             else
             {
-                return xml(fieldname, fieldvalue, tabsbefore = 0, tabsafter = 0);
+                return xml(fieldname, fieldvalue, tabsbefore, tabsafter);
             }
         } // optionalxml
         

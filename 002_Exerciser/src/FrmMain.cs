@@ -179,8 +179,14 @@ namespace Exerciser
 
                 byte[] sendData = Encoding.UTF8.GetBytes(postData);
                 Stream reqStream = req.GetRequestStream();
-                reqStream.Write(sendData, 0, sendData.Length);
-                reqStream.Close();
+                try
+                {
+                    reqStream.Write(sendData, 0, sendData.Length);
+                }
+                finally
+                {
+                    reqStream.Close();
+                }
 
                 HttpWebResponse resp = (HttpWebResponse)req.GetResponse();
                 try
@@ -283,8 +289,14 @@ namespace Exerciser
 
                 byte[] sendData = Encoding.UTF8.GetBytes(postData);
                 Stream reqStream = req.GetRequestStream();
-                reqStream.Write(sendData, 0, sendData.Length);
-                reqStream.Close();
+                try
+                {
+                    reqStream.Write(sendData, 0, sendData.Length);
+                }
+                finally
+                {
+                    reqStream.Close();
+                }
 
                 HttpWebResponse resp = (HttpWebResponse)req.GetResponse();
                 try
@@ -305,6 +317,7 @@ namespace Exerciser
                     catch
                     {
                         reply.recvdata = "No Data Received";
+                        return FakeReplyText(reply, "Error", 2, reply.recvdata, url);
                     }
 
                     if (resp.StatusCode == HttpStatusCode.OK)
@@ -373,8 +386,14 @@ namespace Exerciser
 
                 byte[] sendData = Encoding.UTF8.GetBytes(postData);
                 Stream reqStream = req.GetRequestStream();
-                reqStream.Write(sendData, 0, sendData.Length);
-                reqStream.Close();
+                try
+                {
+                    reqStream.Write(sendData, 0, sendData.Length);
+                }
+                finally
+                {
+                    reqStream.Close();
+                }
 
                 HttpWebResponse resp = (HttpWebResponse)req.GetResponse();
                 try
