@@ -35,5 +35,14 @@ namespace Tests
             Assert.Equal("Success", new SlimCD.Login(url, url).GetUserSettings(request, 60).response);
             Assert.Equal("Error", new SlimCD.Login("http://127.0.0.1:9", "http://127.0.0.1:9").GetUserSettings(request, 5).response);
         }
+
+        [Fact]
+        public void FlatReplyFieldsKeepTheirSlashes()
+        {
+            var fields = new System.Collections.Generic.Dictionary<string, string>();
+            Exerciser.cUtility.XMLExtractAll("<expdate>12/29</expdate><url>http://127.0.0.1/x</url>", fields, new System.Collections.Generic.List<string>());
+            Assert.Equal("12/29", fields["expdate"]);
+            Assert.Equal("http://127.0.0.1/x", fields["url"]);
+        }
     }
 }

@@ -38,11 +38,13 @@ namespace Tests
                 Edit(form, "Transact.ProcessTransaction.postype", "RETAIL");
                 Edit(form, "Transact.ProcessTransaction.pinpadpresent", "yes");
                 Edit(form, "TransURL", "http://127.0.0.1:8080");
+                Edit(form, "Sessions.SendSession.message", "Line one\nLine two");
                 Harness.Click(form, "btnSave_Click");
                 cConfig saved = new cConfigHandler(file).Config;
                 Assert.Equal("RETAIL", saved.Transact.ProcessTransaction.postype);
                 Assert.Equal("yes", saved.Transact.ProcessTransaction.pinpadpresent);
                 Assert.Equal("http://127.0.0.1:8080", saved.TransURL);
+                Assert.Equal("Line one\nLine two", saved.Sessions.SendSession.message);
 
                 Edit(form, "Transact.ProcessTransaction.postype", "KIOSK");
                 Harness.Click(form, "btnSave_Click");

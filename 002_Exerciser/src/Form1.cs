@@ -173,6 +173,7 @@ namespace Exerciser
                     (e.State & DrawItemState.HotLight) != DrawItemState.HotLight) ? Color.LightCyan : Color.White);
 
                 e.Graphics.FillRectangle(brush, e.Bounds);
+                brush.Dispose();
 
                 cComboBoxItem item = (cComboBoxItem)cmbSite.Items[e.Index];
 

@@ -223,9 +223,8 @@ namespace Exerciser
             // times the number of rows. Every key string must match a row name from AsDictionary
             // exactly. A key with no row reads as "" or 0 and can report a change that is not
             // there. Int fields are compared after parsing, so "007" equals 7 and leading zeros do
-            // not count as a change. GetSurcharge clientid and siteid are instead compared as text
-            // against ToString, where "007" differs from "7". String fields compare ordinally, so
-            // changing only letter case counts as a change.
+            // not count as a change. String fields compare ordinally, so changing only letter case
+            // counts as a change.
             return  // has something changed?
                 (current.Config.TransURL != GetGridValue("TransURL")) ||
                 (current.Config.StatsURL != GetGridValue("StatsURL")) ||
@@ -327,8 +326,8 @@ namespace Exerciser
                 (current.Config.Transact.GetSurcharge.username != GetGridValue("Transact.GetSurcharge.username")) ||
                 (current.Config.Transact.GetSurcharge.password != GetGridValue("Transact.GetSurcharge.password")) ||
                 (current.Config.Transact.GetSurcharge.api_credential != GetGridValue("Transact.GetSurcharge.api_credential")) ||
-                (current.Config.Transact.GetSurcharge.clientid.ToString() != GetGridValue("Transact.GetSurcharge.clientid")) ||
-                (current.Config.Transact.GetSurcharge.siteid.ToString() != GetGridValue("Transact.GetSurcharge.siteid")) ||
+                (current.Config.Transact.GetSurcharge.clientid != GetGridIntValue("Transact.GetSurcharge.clientid")) ||
+                (current.Config.Transact.GetSurcharge.siteid != GetGridIntValue("Transact.GetSurcharge.siteid")) ||
                 (current.Config.Transact.GetSurcharge.cardnumber != GetGridValue("Transact.GetSurcharge.cardnumber")) ||
                 (current.Config.Transact.GetSurcharge.trackdata != GetGridValue("Transact.GetSurcharge.trackdata")) ||
                 (current.Config.Transact.GetSurcharge.transtype != GetGridValue("Transact.GetSurcharge.transtype")) ||

@@ -408,7 +408,11 @@ namespace Exerciser
                                 // The reply is marked Success before decoding. If FromStream
                                 // throws, the catch below replaces it with an Error reply.
                                 reply = FakeReplyImage(reply, "Success", 0, "OK", url);
-                                reply.datablock = Image.FromStream(reqStream);
+                                // The body is copied, since the image needs its stream open
+                                // after the response is closed.
+                                MemoryStream imageStream = new MemoryStream();
+                                reqStream.CopyTo(imageStream);
+                                reply.datablock = Image.FromStream(imageStream);
                             }
                             catch (Exception e)
                             {
@@ -560,6 +564,9 @@ namespace Exerciser
                 {
                     switch (mode)
                     {
+                        case parse_mode.body:
+                            tag_value = tag_value + ch;
+                            break;
                         case parse_mode.probation:
                             mode = parse_mode.endtag;
                             // fields2skip is compared against the upper-cased tag name, so entries

@@ -653,14 +653,13 @@ namespace Exerciser
             Clear();
             if (File.Exists(Filename))
             {
-                // The lines are joined without separators. For example, a value written over two
-                // lines as "ab" and "cd" comes back as "abcd". Tags on separate lines still parse
-                // because whitespace between elements is not needed.
+                // The lines are joined with line breaks again, so a value written over two lines
+                // keeps its line break.
                 string[] lines = File.ReadAllLines(Filename);
                 StringBuilder czx = new StringBuilder();
                 foreach (string line in lines)
                 {
-                    czx.Append(line);
+                    czx.AppendLine(line);
                 }
                 Deserialize((czx.ToString()));
                 // Runs after Deserialize so that elements missing from the file are normalised
