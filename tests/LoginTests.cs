@@ -43,6 +43,10 @@ namespace Tests
             Exerciser.cUtility.XMLExtractAll("<expdate>12/29</expdate><url>http://127.0.0.1/x</url>", fields, new System.Collections.Generic.List<string>());
             Assert.Equal("12/29", fields["expdate"]);
             Assert.Equal("http://127.0.0.1/x", fields["url"]);
+
+            fields.Clear();
+            EvdaVan.cUtilities.XMLExtractAll("<expdate>12/29</expdate>", fields, new System.Collections.Generic.List<string>());
+            Assert.Equal("12/29", fields["expdate"]);
         }
     }
 }

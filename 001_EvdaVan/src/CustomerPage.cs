@@ -337,6 +337,9 @@ namespace EvdaVan
                 {
                     switch (mode)
                     {
+                        case parse_mode.body:
+                            fieldvalue = fieldvalue + ch;
+                            continue;
                         case parse_mode.probation:
                             mode = parse_mode.endtag;
                             if(!fields2skip.Contains(fieldname.ToUpper()))
