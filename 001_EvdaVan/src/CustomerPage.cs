@@ -35,8 +35,8 @@ namespace EvdaVan
                 // Converts seconds to milliseconds, so 30 becomes 30000.
                 webRequest.Timeout = 1000 * timeout; // time in milliseconds
                 webRequest.ContentType = "application/x-www-form-urlencoded";
-                webRequest.ContentLength = System.Text.Encoding.UTF8.GetByteCount(postData);
                 byte[] bytes = System.Text.Encoding.UTF8.GetBytes(postData);
+                webRequest.ContentLength = bytes.Length;
                 using (Stream requestStream = webRequest.GetRequestStream())
                 {
                     requestStream.Write(bytes, 0, bytes.Length);
@@ -109,8 +109,8 @@ namespace EvdaVan
                 webRequest.Method = "POST";
                 webRequest.Timeout = 1000 * timeout; // time in milliseconds
                 webRequest.ContentType = "application/x-www-form-urlencoded";
-                webRequest.ContentLength = System.Text.Encoding.UTF8.GetByteCount(postData);
                 byte[] bytes = System.Text.Encoding.UTF8.GetBytes(postData);
+                webRequest.ContentLength = bytes.Length;
                 using (Stream requestStream = webRequest.GetRequestStream())
                 {
                     requestStream.Write(bytes, 0, bytes.Length);
