@@ -66,12 +66,12 @@ namespace EvdaVan
         {
             Clear();
 
-            String us = cUtilities.XMLExtract(xml, "reply", "");
+            String xmlwork = cUtilities.XMLExtract(xml, "reply", "");
 
-            this.Response = cUtilities.XMLExtract(us, "response");
-            this.ResponseCode = cUtilities.XMLExtract(us, "responsecode");
-            this.Description = cUtilities.XMLExtract(us, "description");
-            this.ResponseUrl = cUtilities.XMLExtract(us, "responseurl");
+            this.Response = cUtilities.XMLExtract(xmlwork, "response");
+            this.ResponseCode = cUtilities.XMLExtract(xmlwork, "responsecode");
+            this.Description = cUtilities.XMLExtract(xmlwork, "description");
+            this.ResponseUrl = cUtilities.XMLExtract(xmlwork, "responseurl");
         }
     }
     /// <summary>
@@ -123,12 +123,12 @@ namespace EvdaVan
         {
             Clear();
 
-            String us = cUtilities.XMLExtract(xml, "reply", "");
+            String xmlwork = cUtilities.XMLExtract(xml, "reply", "");
 
-            this.Response = cUtilities.XMLExtract(us, "response");
-            this.ResponseCode = cUtilities.XMLExtract(us, "responsecode");
-            this.Description = cUtilities.XMLExtract(us, "description");
-            this.ResponseUrl = cUtilities.XMLExtract(us, "responseurl");
+            this.Response = cUtilities.XMLExtract(xmlwork, "response");
+            this.ResponseCode = cUtilities.XMLExtract(xmlwork, "responsecode");
+            this.Description = cUtilities.XMLExtract(xmlwork, "description");
+            this.ResponseUrl = cUtilities.XMLExtract(xmlwork, "responseurl");
         }
     }
 
@@ -181,12 +181,12 @@ namespace EvdaVan
         {
             Clear();
 
-            String us = cUtilities.XMLExtract(xml, "reply", "");
+            String xmlwork = cUtilities.XMLExtract(xml, "reply", "");
 
-            this.Response = cUtilities.XMLExtract(us, "response");
-            this.ResponseCode = cUtilities.XMLExtract(us, "responsecode");
-            this.Description = cUtilities.XMLExtract(us, "description");
-            this.ResponseUrl = cUtilities.XMLExtract(us, "responseurl");
+            this.Response = cUtilities.XMLExtract(xmlwork, "response");
+            this.ResponseCode = cUtilities.XMLExtract(xmlwork, "responsecode");
+            this.Description = cUtilities.XMLExtract(xmlwork, "description");
+            this.ResponseUrl = cUtilities.XMLExtract(xmlwork, "responseurl");
         }
     }
 
@@ -302,27 +302,26 @@ namespace EvdaVan
             Clear();
             // Fields are read from inside the Customer element. If that element is missing, the
             // fields are read from the empty default.
-            String dbts = cUtilities.XMLExtract(xml, "Customer", "");
-            String us = dbts;
+            String xmlwork = cUtilities.XMLExtract(xml, "Customer", "");
 
-            this.CustomerId = cUtilities.XMLExtract(us, "CustomerID", CustomerId);
-            this.Name = cUtilities.XMLExtract(us, "Name");
-            this.Company = cUtilities.XMLExtract(us, "Company");
-            this.Address = cUtilities.XMLExtract(us, "Address");
-            this.Address2= cUtilities.XMLExtract(us, "Address2");
-            this.City = cUtilities.XMLExtract(us, "City");
-            this.State = cUtilities.XMLExtract(us, "State");
-            this.Zip = cUtilities.XMLExtract(us, "Zip");
-            this.Country = cUtilities.XMLExtract(us, "Country");
-            this.Phone = cUtilities.XMLExtract(us, "Phone");
-            this.Cell = cUtilities.XMLExtract(us, "Cell");
-            this.Email = cUtilities.XMLExtract(us, "Email");
-            this.TaxExempt = cUtilities.XMLExtract(us, "TaxExempt");
-            String PaySources = cUtilities.XMLExtract(us, "PaySources");
+            this.CustomerId = cUtilities.XMLExtract(xmlwork, "CustomerID", CustomerId);
+            this.Name = cUtilities.XMLExtract(xmlwork, "Name");
+            this.Company = cUtilities.XMLExtract(xmlwork, "Company");
+            this.Address = cUtilities.XMLExtract(xmlwork, "Address");
+            this.Address2= cUtilities.XMLExtract(xmlwork, "Address2");
+            this.City = cUtilities.XMLExtract(xmlwork, "City");
+            this.State = cUtilities.XMLExtract(xmlwork, "State");
+            this.Zip = cUtilities.XMLExtract(xmlwork, "Zip");
+            this.Country = cUtilities.XMLExtract(xmlwork, "Country");
+            this.Phone = cUtilities.XMLExtract(xmlwork, "Phone");
+            this.Cell = cUtilities.XMLExtract(xmlwork, "Cell");
+            this.Email = cUtilities.XMLExtract(xmlwork, "Email");
+            this.TaxExempt = cUtilities.XMLExtract(xmlwork, "TaxExempt");
+            String paysourcesxml = cUtilities.XMLExtract(xmlwork, "PaySources");
 
             // Extract PaySource
-            List<string> uv = cUtilities.SplitXML(PaySources, "PaySource");
-            foreach(String s in uv)
+            List<string> paysourcelist = cUtilities.SplitXML(paysourcesxml, "PaySource");
+            foreach(String s in paysourcelist)
             {
                 // Each entry starts from seven empty values and is then filled from its own
                 // fragment.
@@ -380,10 +379,10 @@ namespace EvdaVan
 
             // The count is read from datablock, then Customers, then RecordCount. If either
             // wrapper is missing, the extraction works on the empty default.
-            String dbts = cUtilities.XMLExtract(xml, "datablock", "");
-            String us = cUtilities.XMLExtract(dbts, "Customers", "");
+            String datablock = cUtilities.XMLExtract(xml, "datablock", "");
+            String xmlwork = cUtilities.XMLExtract(datablock, "Customers", "");
 
-            RecordCount = cUtilities.XMLExtractI(us, "RecordCount");
+            RecordCount = cUtilities.XMLExtractI(xmlwork, "RecordCount");
         }
     } // SearchCustomerCountReply
 }

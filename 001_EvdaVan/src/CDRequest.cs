@@ -103,20 +103,20 @@ namespace EvdaVan
         public void FromXML(String xml)
         {
             Clear();
-            String us = xml;
+            String xmlwork = xml;
             // Wrappers are stripped outermost first, the reverse of the order in ToXML.
             if (!string.IsNullOrWhiteSpace(outer_wrapper))
-                us = cUtilities.XMLExtract(us, outer_wrapper, "");
+                xmlwork = cUtilities.XMLExtract(xmlwork, outer_wrapper, "");
             if (!string.IsNullOrWhiteSpace(inner_wrapper))
-                us = cUtilities.XMLExtract(us, inner_wrapper, "");
+                xmlwork = cUtilities.XMLExtract(xmlwork, inner_wrapper, "");
             // CustomerId was just emptied by Clear, so passing it as the default gives the same
             // result as the other fields' one-argument form.
-            CustomerId = cUtilities.XMLExtract(us, "customerid", CustomerId);
-            Company = cUtilities.XMLExtract(us, "company");
-            Name = cUtilities.XMLExtract(us, "name");
-            Phone = cUtilities.XMLExtract(us, "phone");
-            Email = cUtilities.XMLExtract(us, "email");
-            Cell = cUtilities.XMLExtract(us, "cell");
+            CustomerId = cUtilities.XMLExtract(xmlwork, "customerid", CustomerId);
+            Company = cUtilities.XMLExtract(xmlwork, "company");
+            Name = cUtilities.XMLExtract(xmlwork, "name");
+            Phone = cUtilities.XMLExtract(xmlwork, "phone");
+            Email = cUtilities.XMLExtract(xmlwork, "email");
+            Cell = cUtilities.XMLExtract(xmlwork, "cell");
         }
     }
 
@@ -200,18 +200,18 @@ namespace EvdaVan
         {
             Clear();
             // extract sub-element based on inner and outer tag name
-            String us = xml;
+            String xmlwork = xml;
             if (!string.IsNullOrWhiteSpace(outer_wrapper))
-                us = cUtilities.XMLExtract(us, outer_wrapper, "");
+                xmlwork = cUtilities.XMLExtract(xmlwork, outer_wrapper, "");
             if (!string.IsNullOrWhiteSpace(inner_wrapper))
-                us = cUtilities.XMLExtract(us, inner_wrapper, "");
+                xmlwork = cUtilities.XMLExtract(xmlwork, inner_wrapper, "");
             // load
-            CustomerId = cUtilities.XMLExtract(us, "customerid", CustomerId);
-            Company = cUtilities.XMLExtract(us, "company");
-            Name = cUtilities.XMLExtract(us, "name");
-            Phone = cUtilities.XMLExtract(us, "phone");
-            Email = cUtilities.XMLExtract(us, "email");
-            Cell = cUtilities.XMLExtract(us, "cell");
+            CustomerId = cUtilities.XMLExtract(xmlwork, "customerid", CustomerId);
+            Company = cUtilities.XMLExtract(xmlwork, "company");
+            Name = cUtilities.XMLExtract(xmlwork, "name");
+            Phone = cUtilities.XMLExtract(xmlwork, "phone");
+            Email = cUtilities.XMLExtract(xmlwork, "email");
+            Cell = cUtilities.XMLExtract(xmlwork, "cell");
         }
     }
 
@@ -291,16 +291,16 @@ namespace EvdaVan
         /// </summary>
         public void FromXML(String xml)
         {
-            String us = xml;
+            String xmlwork = xml;
             if (!string.IsNullOrWhiteSpace(outer_wrapper))
-                us = cUtilities.XMLExtract(us, outer_wrapper, "");
+                xmlwork = cUtilities.XMLExtract(xmlwork, outer_wrapper, "");
             if (!string.IsNullOrWhiteSpace(inner_wrapper))
-                us = cUtilities.XMLExtract(us, inner_wrapper, "");
+                xmlwork = cUtilities.XMLExtract(xmlwork, inner_wrapper, "");
 
             // CustomerId is passed as its own default, so a missing customerid tag may leave the
             // current value in place, since Clear is not called first.
-            CustomerId = cUtilities.XMLExtract(us, "customerid", CustomerId);
-            GateId = cUtilities.XMLExtract(us, "gateid");
+            CustomerId = cUtilities.XMLExtract(xmlwork, "customerid", CustomerId);
+            GateId = cUtilities.XMLExtract(xmlwork, "gateid");
         }
     }
     /// <summary>
@@ -364,15 +364,15 @@ namespace EvdaVan
         /// </summary>
         public void FromXML(String xml)
         {
-            String us = xml;
+            String xmlwork = xml;
             if (!string.IsNullOrWhiteSpace(outer_wrapper))
-                us = cUtilities.XMLExtract(us, outer_wrapper, "");
+                xmlwork = cUtilities.XMLExtract(xmlwork, outer_wrapper, "");
             if (!string.IsNullOrWhiteSpace(inner_wrapper))
-                us = cUtilities.XMLExtract(us, inner_wrapper, "");
+                xmlwork = cUtilities.XMLExtract(xmlwork, inner_wrapper, "");
 
-            CustomerId = cUtilities.XMLExtract(us, "customerid", CustomerId);
-            PaysourceId = cUtilities.XMLExtract(us, "paysourceid", PaysourceId);
-            GateId = cUtilities.XMLExtract(us, "gateid");
+            CustomerId = cUtilities.XMLExtract(xmlwork, "customerid", CustomerId);
+            PaysourceId = cUtilities.XMLExtract(xmlwork, "paysourceid", PaysourceId);
+            GateId = cUtilities.XMLExtract(xmlwork, "gateid");
         }
     }
     /// <summary>
@@ -433,15 +433,15 @@ namespace EvdaVan
         /// </summary>
         public void FromXML(String xml)
         {
-            String us = xml;
+            String xmlwork = xml;
             if (!string.IsNullOrWhiteSpace(outer_wrapper))
-                us = cUtilities.XMLExtract(us, outer_wrapper, "");
+                xmlwork = cUtilities.XMLExtract(xmlwork, outer_wrapper, "");
             if (!string.IsNullOrWhiteSpace(inner_wrapper))
-                us = cUtilities.XMLExtract(us, inner_wrapper, "");
+                xmlwork = cUtilities.XMLExtract(xmlwork, inner_wrapper, "");
 
-            CustomerId = cUtilities.XMLExtract(us, "customerid", CustomerId);
-            PaysourceId = cUtilities.XMLExtract(us, "paysourceid", PaysourceId);
-            GateId = cUtilities.XMLExtract(us, "gateid");
+            CustomerId = cUtilities.XMLExtract(xmlwork, "customerid", CustomerId);
+            PaysourceId = cUtilities.XMLExtract(xmlwork, "paysourceid", PaysourceId);
+            GateId = cUtilities.XMLExtract(xmlwork, "gateid");
         }
     }
 }

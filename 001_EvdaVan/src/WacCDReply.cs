@@ -65,12 +65,12 @@ namespace EvdaVan
         {
             Clear();
 
-            String us = cUtilities.XMLExtract(xml, "reply", "");
+            String xmlwork = cUtilities.XMLExtract(xml, "reply", "");
 
-            this.Response = cUtilities.XMLExtract(us, "response");
-            this.ResponseCode = cUtilities.XMLExtract(us, "responsecode");
-            this.Description = cUtilities.XMLExtract(us, "description");
-            this.ResponseUrl = cUtilities.XMLExtract(us, "responseurl");
+            this.Response = cUtilities.XMLExtract(xmlwork, "response");
+            this.ResponseCode = cUtilities.XMLExtract(xmlwork, "responsecode");
+            this.Description = cUtilities.XMLExtract(xmlwork, "description");
+            this.ResponseUrl = cUtilities.XMLExtract(xmlwork, "responseurl");
         }
     }
     /// <summary>
@@ -122,12 +122,12 @@ namespace EvdaVan
         {
             Clear();
 
-            String us = cUtilities.XMLExtract(xml, "reply", "");
+            String xmlwork = cUtilities.XMLExtract(xml, "reply", "");
 
-            this.Response = cUtilities.XMLExtract(us, "response");
-            this.ResponseCode = cUtilities.XMLExtract(us, "responsecode");
-            this.Description = cUtilities.XMLExtract(us, "description");
-            this.ResponseUrl = cUtilities.XMLExtract(us, "responseurl");
+            this.Response = cUtilities.XMLExtract(xmlwork, "response");
+            this.ResponseCode = cUtilities.XMLExtract(xmlwork, "responsecode");
+            this.Description = cUtilities.XMLExtract(xmlwork, "description");
+            this.ResponseUrl = cUtilities.XMLExtract(xmlwork, "responseurl");
         }
     }
 
@@ -180,12 +180,12 @@ namespace EvdaVan
         {
             Clear();
 
-            String us = cUtilities.XMLExtract(xml, "reply", "");
+            String xmlwork = cUtilities.XMLExtract(xml, "reply", "");
 
-            this.Response = cUtilities.XMLExtract(us, "response");
-            this.ResponseCode = cUtilities.XMLExtract(us, "responsecode");
-            this.Description = cUtilities.XMLExtract(us, "description");
-            this.ResponseUrl = cUtilities.XMLExtract(us, "responseurl");
+            this.Response = cUtilities.XMLExtract(xmlwork, "response");
+            this.ResponseCode = cUtilities.XMLExtract(xmlwork, "responsecode");
+            this.Description = cUtilities.XMLExtract(xmlwork, "description");
+            this.ResponseUrl = cUtilities.XMLExtract(xmlwork, "responseurl");
         }
     }
 }
