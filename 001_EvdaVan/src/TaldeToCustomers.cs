@@ -69,7 +69,6 @@ namespace EvdaVan
                 result.RecvData = httpreply.recvdata;
             }
 
-            string rdata;
             // The status check ignores case and surrounding whitespace; any value other than
             // SUCCESS returns early with only the status fields filled.
             if ((httpreply.response.Trim().ToUpper() != "SUCCESS"))
@@ -80,8 +79,6 @@ namespace EvdaVan
                 result.ResponseUrl = httpreply.responseurl;
                 return result;
             }
-
-            rdata = httpreply.recvdata;
 
             // Add returns only status fields; the received body is not parsed into the reply.
             result.Response = httpreply.response;
@@ -122,7 +119,6 @@ namespace EvdaVan
                 result.RecvData = httpreply.recvdata;
             }
 
-            string rdata;
             if ((httpreply.response.Trim().ToUpper() != "SUCCESS"))
             {
                 result.Response = httpreply.response;
@@ -131,8 +127,6 @@ namespace EvdaVan
                 result.ResponseUrl = httpreply.responseurl;
                 return result;
             }
-
-            rdata = httpreply.recvdata;
 
             result.Response = httpreply.response;
             result.ResponseCode = httpreply.responsecode;
@@ -171,7 +165,6 @@ namespace EvdaVan
                 result.RecvData = httpreply.recvdata;
             }
 
-            string rdata;
             if ((httpreply.response.Trim().ToUpper() != "SUCCESS"))
             {
                 result.Response = httpreply.response;
@@ -180,8 +173,6 @@ namespace EvdaVan
                 result.ResponseUrl = httpreply.responseurl;
                 return result;
             }
-
-            rdata = httpreply.recvdata;
 
             result.Response = httpreply.response;
             result.ResponseCode = httpreply.responsecode;
@@ -222,7 +213,6 @@ namespace EvdaVan
                 result.RecvData = httpreply.recvdata;
             }
 
-            string rdata;
             if ((httpreply.response.Trim().ToUpper() != "SUCCESS"))
             {
                 result.Response = httpreply.response;
@@ -234,9 +224,8 @@ namespace EvdaVan
 
             // The reply is parsed from the raw body before the status fields are set, so FromXML
             // cannot overwrite Response, ResponseCode, Description or ResponseUrl.
-            rdata = httpreply.recvdata;
             // parse XMLdata returned...
-            result.FromXML(rdata);
+            result.FromXML(httpreply.recvdata);
 
             // add HTTP Response details at the end
             result.Response = httpreply.response;
@@ -403,7 +392,6 @@ namespace EvdaVan
                 result.RecvData = httpreply.recvdata;
             }
 
-            string rdata;
             if ((httpreply.response.Trim().ToUpper() != "SUCCESS"))
             {
                 result.Response = httpreply.response;
@@ -412,8 +400,6 @@ namespace EvdaVan
                 result.ResponseUrl = httpreply.responseurl;
                 return result;
             }
-
-            rdata = httpreply.recvdata;
 
             result.Response = httpreply.response;
             result.ResponseCode = httpreply.responsecode;
@@ -450,7 +436,6 @@ namespace EvdaVan
                 result.RecvData = httpreply.recvdata;
             }
 
-            string rdata;
             if ((httpreply.response.Trim().ToUpper() != "SUCCESS"))
             {
                 result.Response = httpreply.response;
@@ -459,8 +444,6 @@ namespace EvdaVan
                 result.ResponseUrl = httpreply.responseurl;
                 return result;
             }
-
-            rdata = httpreply.recvdata;
 
             result.Response = httpreply.response;
             result.ResponseCode = httpreply.responsecode;
@@ -498,7 +481,6 @@ namespace EvdaVan
                 result.RecvData = httpreply.recvdata;
             }
 
-            string rdata;
             if ((httpreply.response.Trim().ToUpper() != "SUCCESS"))
             {
                 result.Response = httpreply.response;
@@ -507,8 +489,6 @@ namespace EvdaVan
                 result.ResponseUrl = httpreply.responseurl;
                 return result;
             }
-
-            rdata = httpreply.recvdata;
 
             result.Response = httpreply.response;
             result.ResponseCode = httpreply.responsecode;
