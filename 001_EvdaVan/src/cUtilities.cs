@@ -52,11 +52,10 @@ namespace EvdaVan
                         using (StreamReader rdr = new StreamReader(responseStream))
                         {
                             reply.recvdata = rdr.ReadToEnd();
-                            string a = reply.recvdata;
-                            reply.response = XMLExtract(a, "response");
-                            reply.responseurl = XMLExtract(a, "responseurl");
-                            reply.responsecode = XMLExtract(a, "responsecode");
-                            reply.description = XMLExtract(a, "description");
+                            reply.response = XMLExtract(reply.recvdata, "response");
+                            reply.responseurl = XMLExtract(reply.recvdata, "responseurl");
+                            reply.responsecode = XMLExtract(reply.recvdata, "responsecode");
+                            reply.description = XMLExtract(reply.recvdata, "description");
                         }
                     }
                     else
@@ -77,7 +76,7 @@ namespace EvdaVan
                 {
                     // The server answered with an error status; its body is kept in recvdata and
                     // also used as the description.
-                    Stream dataStream = ((HttpWebResponse)e.Response).GetResponseStream();
+                    Stream dataStream = e.Response.GetResponseStream();
                     using (StreamReader reader = new StreamReader(dataStream))
                     {
                         reply.recvdata = reader.ReadToEnd();
@@ -155,7 +154,7 @@ namespace EvdaVan
                 }
                 else
                 {
-                    Stream dataStream = ((HttpWebResponse)e.Response).GetResponseStream();
+                    Stream dataStream = e.Response.GetResponseStream();
                     using (StreamReader reader = new StreamReader(dataStream))
                     {
                         reply.recvdata = reader.ReadToEnd();
@@ -209,13 +208,12 @@ namespace EvdaVan
         /// </summary>
         public static string XMLEncode(string s)
         {
-            string a = s;
-            a = a.Replace("&", "&amp;");
-            a = a.Replace("<", "&lt;");
-            a = a.Replace(">", "&gt;");
-            a = a.Replace("'", "&apos;");
-            a = a.Replace("\"", "&quot;");
-            return a;
+            s = s.Replace("&", "&amp;");
+            s = s.Replace("<", "&lt;");
+            s = s.Replace(">", "&gt;");
+            s = s.Replace("'", "&apos;");
+            s = s.Replace("\"", "&quot;");
+            return s;
         }
 
         /// <summary>
@@ -234,8 +232,8 @@ namespace EvdaVan
             // Tag matching ignores case, but the value is cut from the original text so its case
             // is kept.
             string sourceupper = raw_xml.ToUpper();
-            string start_tag = "<" + token.ToUpper().ToString() + ">";
-            string end_tag = "</" + token.ToUpper().ToString() + ">";
+            string start_tag = "<" + token.ToUpper() + ">";
+            string end_tag = "</" + token.ToUpper() + ">";
             if (sourceupper.Contains(start_tag) && sourceupper.Contains(end_tag))
             {
                 int posa = sourceupper.IndexOf(start_tag);
@@ -549,7 +547,6 @@ namespace EvdaVan
 
         public static bool safe_str_to_bool(string s, bool dflt)
         {
-            bool result = dflt;
             // The pipes make it match whole tokens only, so "YE" does not match "|YES|". An empty
             // string gives "||", which matches neither list and returns dflt.
             string stringtest = "|" + s.Trim().ToUpper() + "|";
@@ -568,7 +565,6 @@ namespace EvdaVan
 
         public static bool? safe_str_to_nullable_bool(string s, bool? dflt)
         {
-            bool? result = dflt;
             string stringtest = "|" + s.Trim().ToUpper() + "|";
             string truetest = "|Y|YES|T|TRUE|1|";
             string falsetest = "|N|NO|F|FALSE|0|";
@@ -637,10 +633,9 @@ namespace EvdaVan
             // dashes in the input are allowed.
             if ((len >= 13) && (len <= 16))
             {
-                int takenaway = 0;
-                int added = 0;
-                char[] charArray = new char[len];
-                charArray = creditCardNumber.ToCharArray();
+                int plainsum = 0;
+                int doubledsum = 0;
+                char[] charArray = creditCardNumber.ToCharArray();
                 // The Luhn check works from the rightmost digit. After reversing, even indexes are
                 // added as they are and odd indexes are doubled.
                 Array.Reverse(charArray, 0, len);
@@ -648,7 +643,7 @@ namespace EvdaVan
                 {
                     if (i % 2 == 0)
                     {
-                        takenaway += (System.Convert.ToInt32(charArray.GetValue(i)) - 48);
+                        plainsum += (System.Convert.ToInt32(charArray[i]) - 48);
                     }
                     else
                     {
@@ -659,10 +654,10 @@ namespace EvdaVan
                         {
                             temp -= 9;
                         }
-                        added += temp;
+                        doubledsum += temp;
                     }
                 }
-                if ((takenaway + added) % 10 == 0)
+                if ((plainsum + doubledsum) % 10 == 0)
                 {
                     return true;
                 }
@@ -731,19 +726,19 @@ namespace EvdaVan
         /// </summary>
         public static bool isExpired(int m, int y)
         {
-            bool expired = false;
+            bool valid = false;
             int m0 = System.DateTime.Today.Month;
             int y0 = System.DateTime.Today.Year % 100;
             y %= 100;
             if (y > y0)
             {
-                expired = true;
+                valid = true;
             }
             else if (y == y0)
             {
-                expired = (m >= m0);
+                valid = (m >= m0);
             }
-            return !expired;
+            return !valid;
         }
         
         public static string Char2CardName(string symbol)
