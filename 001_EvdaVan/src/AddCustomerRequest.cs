@@ -1,7 +1,5 @@
 using System;
 
-using EvdaVan;
-
 namespace EvdaVan
 {
     /// <summary>
