@@ -155,8 +155,7 @@ namespace Exerciser
         /// </summary>
         public static HttpPostReply HttpPost(string url, string postData, int timeout)
         {
-            int _timeout = timeout;
-            if (_timeout == 0) _timeout = 30;
+            if (timeout == 0) timeout = 30;
 
             HttpPostReply reply = new HttpPostReply();
             reply.Clear();
@@ -167,7 +166,7 @@ namespace Exerciser
                 HttpWebRequest req = (HttpWebRequest)WebRequest.Create(url);
                 req.Proxy = null;
                 req.Method = "POST";
-                req.Timeout = 1000 * _timeout;
+                req.Timeout = 1000 * timeout;
                 req.ContentType = "application/x-www-form-urlencoded";
                 // The length is counted in UTF-8 bytes so that it matches the bytes written below.
                 // A character count would be too short for non-ASCII text such as "é", which is 2
@@ -196,22 +195,21 @@ namespace Exerciser
                     // followed.
                     if (resp.StatusCode == HttpStatusCode.OK)
                     {
-                        reqStream = resp.GetResponseStream();
+                        Stream respStream = resp.GetResponseStream();
                         try
                         {
-                            StreamReader sr = new StreamReader(reqStream);
+                            StreamReader sr = new StreamReader(respStream);
                             try
                             {
                                 reply.recvdata = sr.ReadToEnd();
-                                string xml_input = reply.recvdata;
 
                                 // The four fields are taken from the reply by tag name. A missing
                                 // tag leaves that field as an empty string, and no error is
                                 // raised.
-                                reply.response = XMLExtract(xml_input, "response");
-                                reply.responseurl = XMLExtract(xml_input, "responseurl");
-                                reply.responsecode = XMLExtract(xml_input, "responsecode");
-                                reply.description = XMLExtract(xml_input, "description");
+                                reply.response = XMLExtract(reply.recvdata, "response");
+                                reply.responseurl = XMLExtract(reply.recvdata, "responseurl");
+                                reply.responsecode = XMLExtract(reply.recvdata, "responsecode");
+                                reply.description = XMLExtract(reply.recvdata, "description");
                             }
                             finally
                             {
@@ -220,7 +218,7 @@ namespace Exerciser
                         }
                         finally
                         {
-                            reqStream.Close();
+                            respStream.Close();
                         }
                     }
                     else
@@ -246,8 +244,8 @@ namespace Exerciser
 
                 // An error status still carries a body. It is read so that the gateway's own error
                 // text becomes the description.
-                Stream reqStream = ((HttpWebResponse)e.Response).GetResponseStream();
-                StreamReader sr = new StreamReader(reqStream);
+                Stream respStream = e.Response.GetResponseStream();
+                StreamReader sr = new StreamReader(respStream);
                 try
                 {
                     reply.recvdata = sr.ReadToEnd();
@@ -270,8 +268,7 @@ namespace Exerciser
         /// </summary>
         internal static HttpPostReplyText HttpPostText(string url, string postData, int timeout)
         {
-            int _timeout = timeout;
-            if (_timeout == 0) _timeout = 30;
+            if (timeout == 0) timeout = 30;
 
             HttpPostReplyText reply = new HttpPostReplyText();
             reply.Clear();
@@ -282,7 +279,7 @@ namespace Exerciser
                 HttpWebRequest req = (HttpWebRequest)WebRequest.Create(url);
                 req.Proxy = null;
                 req.Method = "POST";
-                req.Timeout = 1000 * _timeout;
+                req.Timeout = 1000 * timeout;
                 req.ContentType = "application/x-www-form-urlencoded";
                 req.ContentLength = Encoding.UTF8.GetByteCount(postData);
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
@@ -301,10 +298,10 @@ namespace Exerciser
                 HttpWebResponse resp = (HttpWebResponse)req.GetResponse();
                 try
                 {
-                    reqStream = resp.GetResponseStream();
+                    Stream respStream = resp.GetResponseStream();
                     try
                     {
-                        StreamReader sr = new StreamReader(reqStream);
+                        StreamReader sr = new StreamReader(respStream);
                         try
                         {
                             reply.recvdata = sr.ReadToEnd();
@@ -343,8 +340,8 @@ namespace Exerciser
                     return reply;
                 }
 
-                Stream reqStream = ((HttpWebResponse)e.Response).GetResponseStream();
-                StreamReader sr = new StreamReader(reqStream);
+                Stream respStream = e.Response.GetResponseStream();
+                StreamReader sr = new StreamReader(respStream);
                 try
                 {
                     reply.recvdata = sr.ReadToEnd();
@@ -367,8 +364,7 @@ namespace Exerciser
         /// </summary>
         internal static HttpPostReplyImage HttpPostImage(string url, string postData, int timeout)
         {
-            int _timeout = timeout;
-            if (_timeout == 0) _timeout = 30;
+            if (timeout == 0) timeout = 30;
 
             HttpPostReplyImage reply = new HttpPostReplyImage();
             reply.Clear();
@@ -379,7 +375,7 @@ namespace Exerciser
                 HttpWebRequest req = (HttpWebRequest)WebRequest.Create(url);
                 req.Proxy = null;
                 req.Method = "POST";
-                req.Timeout = 1000 * _timeout;
+                req.Timeout = 1000 * timeout;
                 req.ContentType = "application/x-www-form-urlencoded";
                 req.ContentLength = Encoding.UTF8.GetByteCount(postData);
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
@@ -398,7 +394,7 @@ namespace Exerciser
                 HttpWebResponse resp = (HttpWebResponse)req.GetResponse();
                 try
                 {
-                    reqStream = resp.GetResponseStream();
+                    Stream respStream = resp.GetResponseStream();
                     try
                     {
                         if (resp.ContentType.ToUpper().Contains("IMAGE") && resp.StatusCode == HttpStatusCode.OK)
@@ -411,7 +407,7 @@ namespace Exerciser
                                 // The body is copied, since the image needs its stream open
                                 // after the response is closed.
                                 MemoryStream imageStream = new MemoryStream();
-                                reqStream.CopyTo(imageStream);
+                                respStream.CopyTo(imageStream);
                                 reply.datablock = Image.FromStream(imageStream);
                             }
                             catch (Exception e)
@@ -423,7 +419,7 @@ namespace Exerciser
                         {
                             // A non-image or non-OK reply is usually an error message from the
                             // gateway. Its text is kept as the description.
-                            StreamReader sr = new StreamReader(reqStream);
+                            StreamReader sr = new StreamReader(respStream);
                             try
                             {
                                 reply.recvdata = sr.ReadToEnd();
@@ -455,8 +451,8 @@ namespace Exerciser
                     return reply;
                 }
 
-                Stream reqStream = ((HttpWebResponse)e.Response).GetResponseStream();
-                StreamReader sr = new StreamReader(reqStream);
+                Stream respStream = e.Response.GetResponseStream();
+                StreamReader sr = new StreamReader(respStream);
                 try
                 {
                     reply.recvdata = sr.ReadToEnd();
@@ -489,17 +485,17 @@ namespace Exerciser
         {
             string rc = string.Empty;
 
-            string TIP = raw_xml.ToUpper();
-            string TOKEN = token.ToUpper();
+            string sourceupper = raw_xml.ToUpper();
+            string tokenupper = token.ToUpper();
 
-            string starttag = "<" + TOKEN.ToString() + ">";
-            string endtag = "</" + TOKEN.ToString() + ">";
+            string starttag = "<" + tokenupper + ">";
+            string endtag = "</" + tokenupper + ">";
 
-            if (TIP.Contains(starttag) && TIP.Contains(endtag))
+            if (sourceupper.Contains(starttag) && sourceupper.Contains(endtag))
             {
-                int startpos = TIP.IndexOf(starttag);
+                int startpos = sourceupper.IndexOf(starttag);
                 int valuepos = startpos + starttag.Length;
-                int endpos = TIP.IndexOf(endtag);
+                int endpos = sourceupper.IndexOf(endtag);
                 int vallen = endpos - valuepos;
 
                 if (vallen > 0)
@@ -742,17 +738,15 @@ namespace Exerciser
 
         public static bool safe_str_to_bool(string s, bool dflt)
         {
-            bool rc = dflt;
-
             // The pipes make only whole entries match. "|ES|" is not in the list even though "YES"
             // contains "ES". An empty input becomes "||" and falls through to dflt.
             string compare = "|" + s.Trim().ToUpper() + "|";
-            string YesYesList = "|Y|YES|T|TRUE|1|";
-            string NoNoList = "|N|NO|F|FALSE|0|";
+            string YesList = "|Y|YES|T|TRUE|1|";
+            string NoList = "|N|NO|F|FALSE|0|";
 
-            if (YesYesList.Contains(compare)) return true;
+            if (YesList.Contains(compare)) return true;
 
-            if (NoNoList.Contains(compare)) return false;
+            if (NoList.Contains(compare)) return false;
 
             return dflt;
         }
@@ -798,18 +792,18 @@ namespace Exerciser
             {
                 // DayOfWeek counts from Sunday as 0, so the week starts on Sunday. For example, on
                 // a Wednesday (3) the date goes back 3 days.
-                int rc = (int) DateTime.Today.DayOfWeek;
-                if (rc < 0) rc = rc + 7; 
-                return DateTime.Today.AddDays(-1 * rc).Date.ToString("MM/dd/yyyy");
+                int weekday = (int) DateTime.Today.DayOfWeek;
+                if (weekday < 0) weekday = weekday + 7; 
+                return DateTime.Today.AddDays(-1 * weekday).Date.ToString("MM/dd/yyyy");
             }
             else if (p.ToUpper().Trim() == "MONTHSTART")
                 return new DateTime(DateTime.Today.Date.Year, DateTime.Today.Date.Month, 1).Date.ToString("MM/dd/yyyy");
             else if (p.ToUpper().Trim() == "WEEKEND")
             {
-                int rc = (int)DateTime.Today.DayOfWeek;
-                if (rc < 0) rc = rc + 7;
+                int weekday = (int)DateTime.Today.DayOfWeek;
+                if (weekday < 0) weekday = weekday + 7;
                 // The week ends on the Saturday, which is 6 days after that Sunday.
-                return DateTime.Today.AddDays(-1 * rc).AddDays(6).Date.ToString("MM/dd/yyyy");
+                return DateTime.Today.AddDays(-1 * weekday).AddDays(6).Date.ToString("MM/dd/yyyy");
             }
             else if (p.ToUpper().Trim() == "MONTHEND")
                 return new DateTime(DateTime.Today.Date.Year, DateTime.Today.Date.Month, DateTime.DaysInMonth(DateTime.Today.Date.Year,DateTime.Today.Date.Month)).Date.ToString("MM/dd/yyyy");
@@ -834,17 +828,17 @@ namespace Exerciser
                 return DateTime.Today.AddDays(-1).ToString("MM/dd/yyyy") + " 23:59:59";
             else if (p.ToUpper().Trim() == "WEEKSTART")
             {
-                int rc = (int)DateTime.Today.DayOfWeek;
-                if (rc < 0) rc = rc + 7;
-                return DateTime.Today.AddDays(-1 * rc).Date.ToString("MM/dd/yyyy") + " 00:00:00";
+                int weekday = (int)DateTime.Today.DayOfWeek;
+                if (weekday < 0) weekday = weekday + 7;
+                return DateTime.Today.AddDays(-1 * weekday).Date.ToString("MM/dd/yyyy") + " 00:00:00";
             }
             else if (p.ToUpper().Trim() == "MONTHSTART")
                 return new DateTime(DateTime.Today.Date.Year, DateTime.Today.Date.Month, 1).Date.ToString("MM/dd/yyyy") + " 00:00:00";
             else if (p.ToUpper().Trim() == "WEEKEND")
             {
-                int rc = (int)DateTime.Today.DayOfWeek;
-                if (rc < 0) rc = rc + 7;
-                return DateTime.Today.AddDays(-1 * rc).AddDays(6).Date.ToString("MM/dd/yyyy") + " 23:59:59";
+                int weekday = (int)DateTime.Today.DayOfWeek;
+                if (weekday < 0) weekday = weekday + 7;
+                return DateTime.Today.AddDays(-1 * weekday).AddDays(6).Date.ToString("MM/dd/yyyy") + " 23:59:59";
             }
             else if (p.ToUpper().Trim() == "MONTHEND")
                 return new DateTime(DateTime.Today.Date.Year, DateTime.Today.Date.Month, DateTime.DaysInMonth(DateTime.Today.Date.Year, DateTime.Today.Date.Month)).Date.ToString("MM/dd/yyyy") + " 23:59:59";
