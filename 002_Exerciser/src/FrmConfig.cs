@@ -109,18 +109,16 @@ namespace Exerciser
             // already past the end, and the result is "".
             int rowNumber = -1;
             bool keyFound = false;
-            bool found = false;
+            bool pastEnd = false;
             do
             {
                 rowNumber++;
-                // `found` here means "ran past the last row". When it is true, the loop stops
-                // without a match.
-                found = (rowNumber >= gridConfig.RowCount);
+                pastEnd = (rowNumber >= gridConfig.RowCount);
                 // The comparison is ordinal and case-sensitive. If two rows had the same name, the
                 // first one wins.
-                if (!found) keyFound = ((string)gridConfig.Rows[rowNumber].Cells[0].Value == key);
+                if (!pastEnd) keyFound = ((string)gridConfig.Rows[rowNumber].Cells[0].Value == key);
             }
-            while (!keyFound && !found);
+            while (!keyFound && !pastEnd);
 
             // An empty cell and a missing key both come back as "". Callers cannot tell the two
             // apart.
@@ -135,14 +133,14 @@ namespace Exerciser
         {
             int rowNumber = -1;
             bool keyFound = false;
-            bool found = false;
+            bool pastEnd = false;
             do
             {
                 rowNumber++;
-                found = (rowNumber >= gridConfig.RowCount);
-                if (!found) keyFound = ((string)gridConfig.Rows[rowNumber].Cells[0].Value == key);
+                pastEnd = (rowNumber >= gridConfig.RowCount);
+                if (!pastEnd) keyFound = ((string)gridConfig.Rows[rowNumber].Cells[0].Value == key);
             }
-            while (!keyFound && !found);
+            while (!keyFound && !pastEnd);
 
             // If no row matched, rowNumber equals RowCount and must not be used to index the rows.
             // That is why this check comes before any cell read.
@@ -181,14 +179,14 @@ namespace Exerciser
         {
             int rowNumber = -1;
             bool keyFound = false;
-            bool found = false;
+            bool pastEnd = false;
             do
             {
                 rowNumber++;
-                found = (rowNumber >= gridConfig.RowCount);
-                if (!found) keyFound = ((string)gridConfig.Rows[rowNumber].Cells[0].Value == key);
+                pastEnd = (rowNumber >= gridConfig.RowCount);
+                if (!pastEnd) keyFound = ((string)gridConfig.Rows[rowNumber].Cells[0].Value == key);
             }
-            while (!keyFound && !found);
+            while (!keyFound && !pastEnd);
 
             if (keyFound)
             {

@@ -656,12 +656,12 @@ namespace Exerciser
                 // The lines are joined with line breaks again, so a value written over two lines
                 // keeps its line break.
                 string[] lines = File.ReadAllLines(Filename);
-                StringBuilder czx = new StringBuilder();
+                StringBuilder text = new StringBuilder();
                 foreach (string line in lines)
                 {
-                    czx.AppendLine(line);
+                    text.AppendLine(line);
                 }
-                Deserialize((czx.ToString()));
+                Deserialize(text.ToString());
                 // Runs after Deserialize so that elements missing from the file are normalised
                 // before anyone reads Config.
                 Clean();
