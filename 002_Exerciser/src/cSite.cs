@@ -1,5 +1,3 @@
-using Exerciser;
-
 namespace Exerciser
 {
   /// <summary>
