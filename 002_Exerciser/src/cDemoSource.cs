@@ -36,9 +36,9 @@ namespace Exerciser
             // The text is read as segments separated by five-character tags such as <RED>. Each
             // tag sets the colour of the text that follows it, up to the next tag or the end of
             // the text.
-            string temp = text;
+            string remaining = text;
             // Text before the first tag is drawn in black.
-            Color tempColor = Color.Black;
+            Color currentColor = Color.Black;
             // This is a do-while, so an empty input still runs once and appends an empty run to
             // the cleared box.
             do
@@ -46,77 +46,77 @@ namespace Exerciser
                 // Upper-casing before each search makes the tags case-insensitive, so <red> and
                 // <Red> match as well. The text itself keeps its case, because only the search
                 // copy is upper-cased.
-                int irp = temp.ToUpper().IndexOf("<RED>");
-                int irb = temp.ToUpper().IndexOf("<BLK>");
-                int irl = temp.ToUpper().IndexOf("<BLU>");
-                int irc = temp.ToUpper().IndexOf("<CYN>");
-                int irg = temp.ToUpper().IndexOf("<GRN>");
+                int redpos = remaining.ToUpper().IndexOf("<RED>");
+                int blackpos = remaining.ToUpper().IndexOf("<BLK>");
+                int bluepos = remaining.ToUpper().IndexOf("<BLU>");
+                int cyanpos = remaining.ToUpper().IndexOf("<CYN>");
+                int greenpos = remaining.ToUpper().IndexOf("<GRN>");
 
                 // This branch runs only when at least one tag remains. Otherwise the rest of the
                 // text is written in the current colour and the loop ends.
-                if (!((irp < 0) && (irb < 0) && (irl < 0) && (irc < 0) && (irg < 0)))
+                if (!((redpos < 0) && (blackpos < 0) && (bluepos < 0) && (cyanpos < 0) && (greenpos < 0)))
                 {
                     // The text length acts as a "no tag yet" marker. Every real match lies below
                     // it, so the first tag found always wins the comparison.
-                    int index = temp.Length;
-                    Color color = tempColor;
+                    int index = remaining.Length;
+                    Color color = currentColor;
 
                     // Each check takes a tag only if it occurs earlier than the best match so far.
                     // The result is the earliest tag in the remaining text, whatever order the
                     // checks run in. Two tags can't start at the same index, so there is never a
                     // tie.
-                    if ((irp > -1) && (irp < index))
+                    if ((redpos > -1) && (redpos < index))
                     {
-                        index = irp;
+                        index = redpos;
                         color = Color.DarkRed;
                     }
 
-                    if ((irb > -1) && (irb < index))
+                    if ((blackpos > -1) && (blackpos < index))
                     {
-                        index = irb;
+                        index = blackpos;
                         color = Color.Black;
                     }
 
-                    if ((irl > -1) && (irl < index))
+                    if ((bluepos > -1) && (bluepos < index))
                     {
-                        index = irl;
+                        index = bluepos;
                         color = Color.Navy;
                     }
 
-                    if ((irc > -1) && (irc < index))
+                    if ((cyanpos > -1) && (cyanpos < index))
                     {
-                        index = irc;
+                        index = cyanpos;
                         color = Color.DarkCyan;
                     }
 
-                    if ((irg > -1) && (irg < index))
+                    if ((greenpos > -1) && (greenpos < index))
                     {
-                        index = irg;
+                        index = greenpos;
                         color = Color.DarkGreen;
                     }
 
                     // The text before the tag is drawn in the colour chosen by the previous tag.
                     // The tag just found only affects what comes after it.
-                    string t = temp.Substring(0, index);
+                    string segment = remaining.Substring(0, index);
                     // Adding 5 skips the tag itself, since every tag is exactly five characters
                     // long. A new tag name of a different length would need a different skip.
                     // Example: in "ab<RED>cd" the tag is at 2, the segment is "ab", and the rest
                     // from 7 is "cd".
-                    temp = temp.Substring(index + 5);
+                    remaining = remaining.Substring(index + 5);
                     // A tag at the very start gives an empty segment here, which appends nothing
                     // visible.
-                    cDemoSource.AppendText(box, t, tempColor);
+                    cDemoSource.AppendText(box, segment, currentColor);
                     // The new colour takes effect only from the next segment. If a tag ends the
                     // text, the rest is empty, the loop stops, and that colour is never used.
-                    tempColor = color;
+                    currentColor = color;
                 }
                 else
                 {
                     // Clearing the text ends the do-while after the final run.
-                    cDemoSource.AppendText(box, temp, tempColor);
-                    temp = "";
+                    cDemoSource.AppendText(box, remaining, currentColor);
+                    remaining = "";
                 }
-            } while (temp.Length > 0);
+            } while (remaining.Length > 0);
         }
 
         //**********************************************************
