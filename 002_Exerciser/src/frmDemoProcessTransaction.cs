@@ -165,8 +165,8 @@ namespace Exerciser
         /// </summary>
         private void display_result(string key, string value)
         {
-            int h = this.gridResult.Rows.Add();
-            DataGridViewRow r = this.gridResult.Rows[h];
+            int row = this.gridResult.Rows.Add();
+            DataGridViewRow r = this.gridResult.Rows[row];
             r.Cells["colFieldName"].Value = key;
             r.Cells["colFieldValue"].Value = value;
         }
@@ -181,10 +181,10 @@ namespace Exerciser
                 this.gridResult.Rows.Clear();
                 // Each click creates a new Transact object pointed at the URLs given to the form,
                 // so no state carries over from one run to the next.
-                SlimCD.Transact ppc = new SlimCD.Transact();
-                ppc.debug = true;
-                ppc.transURL = this.TransURL;
-                ppc.statsURL = this.StatsURL;
+                SlimCD.Transact transact = new SlimCD.Transact();
+                transact.debug = true;
+                transact.transURL = this.TransURL;
+                transact.statsURL = this.StatsURL;
                 Transact.ProcessTransactionRequest request = new Transact.ProcessTransactionRequest();
                 Transact.ProcessTransactionReply reply = new Transact.ProcessTransactionReply();
 
@@ -508,7 +508,7 @@ namespace Exerciser
                 // The second argument, 60, is passed to ProcessTransaction with the request. The
                 // Under The Covers tab (index 2) is selected right after the call returns, and the
                 // result grid sits on Output.
-                reply = ppc.ProcessTransaction(request, 60);
+                reply = transact.ProcessTransaction(request, 60);
 
                 /////////////////////////////
                 // switch to the other tab //

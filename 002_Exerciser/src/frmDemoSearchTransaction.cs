@@ -37,7 +37,7 @@ namespace Exerciser
         private System.Windows.Forms.Panel pnlCardID;
         private System.Windows.Forms.Label label32;
         private System.Windows.Forms.TextBox tbxCardID;
-        private System.Windows.Forms.Panel pnlAddress;
+        private System.Windows.Forms.Panel pnlCardNumber;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox tbxCardNumber;
         private System.Windows.Forms.Panel pnlTransType;
@@ -379,7 +379,7 @@ namespace Exerciser
             this.pnlCardID = new System.Windows.Forms.Panel();
             this.label32 = new System.Windows.Forms.Label();
             this.tbxCardID = new System.Windows.Forms.TextBox();
-            this.pnlAddress = new System.Windows.Forms.Panel();
+            this.pnlCardNumber = new System.Windows.Forms.Panel();
             this.label1 = new System.Windows.Forms.Label();
             this.tbxCardNumber = new System.Windows.Forms.TextBox();
             this.pnlTransType = new System.Windows.Forms.Panel();
@@ -455,7 +455,7 @@ namespace Exerciser
             this.pnlClerkName.SuspendLayout();
             this.pnlCardPart.SuspendLayout();
             this.pnlCardID.SuspendLayout();
-            this.pnlAddress.SuspendLayout();
+            this.pnlCardNumber.SuspendLayout();
             this.pnlTransType.SuspendLayout();
             this.pnlClientTransRef.SuspendLayout();
             this.pnlAmount.SuspendLayout();
@@ -539,7 +539,7 @@ namespace Exerciser
             this.pnlControls.Controls.Add(this.pnlClerkName);
             this.pnlControls.Controls.Add(this.pnlCardPart);
             this.pnlControls.Controls.Add(this.pnlCardID);
-            this.pnlControls.Controls.Add(this.pnlAddress);
+            this.pnlControls.Controls.Add(this.pnlCardNumber);
             this.pnlControls.Controls.Add(this.pnlTransType);
             this.pnlControls.Controls.Add(this.pnlClientTransRef);
             this.pnlControls.Controls.Add(this.pnlAmount);
@@ -724,15 +724,15 @@ namespace Exerciser
             this.tbxCardID.Size = new System.Drawing.Size(237, 20);
             this.tbxCardID.TabIndex = 8;
             // 
-            // pnlAddress
+            // pnlCardNumber
             // 
-            this.pnlAddress.Controls.Add(this.label1);
-            this.pnlAddress.Controls.Add(this.tbxCardNumber);
-            this.pnlAddress.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pnlAddress.Location = new System.Drawing.Point(0, 768);
-            this.pnlAddress.Name = "pnlAddress";
-            this.pnlAddress.Size = new System.Drawing.Size(257, 48);
-            this.pnlAddress.TabIndex = 18;
+            this.pnlCardNumber.Controls.Add(this.label1);
+            this.pnlCardNumber.Controls.Add(this.tbxCardNumber);
+            this.pnlCardNumber.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlCardNumber.Location = new System.Drawing.Point(0, 768);
+            this.pnlCardNumber.Name = "pnlCardNumber";
+            this.pnlCardNumber.Size = new System.Drawing.Size(257, 48);
+            this.pnlCardNumber.TabIndex = 18;
             // 
             // label1
             // 
@@ -1371,8 +1371,8 @@ namespace Exerciser
             this.pnlCardPart.PerformLayout();
             this.pnlCardID.ResumeLayout(false);
             this.pnlCardID.PerformLayout();
-            this.pnlAddress.ResumeLayout(false);
-            this.pnlAddress.PerformLayout();
+            this.pnlCardNumber.ResumeLayout(false);
+            this.pnlCardNumber.PerformLayout();
             this.pnlTransType.ResumeLayout(false);
             this.pnlTransType.PerformLayout();
             this.pnlClientTransRef.ResumeLayout(false);
