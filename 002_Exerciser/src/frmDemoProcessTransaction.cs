@@ -506,8 +506,8 @@ namespace Exerciser
                 }
 
                 // The second argument, 60, is passed to ProcessTransaction with the request. The
-                // Under The Covers tab (index 2) is selected right after the call returns, and the
-                // result grid sits on Output.
+                // Output tab (index 2), where the result grid sits, is selected right after the
+                // call returns.
                 reply = transact.ProcessTransaction(request, 60);
 
                 /////////////////////////////
